@@ -28,8 +28,10 @@ namespace Business.Tests
         [Fact]
         public void RoutesAreReadBackIncludingOverridesAndUploads()
         {
-            Assert.Equal(("a", null), (Route(typeof(Derived), "A").Path, Route(typeof(Derived), "A").Verbs));
-            Assert.Equal(("b", "GET"), (Route(typeof(Api), "B").Path, Route(typeof(Api), "B").Verbs));
+            var overridden = Route(typeof(Derived), "A");
+            Assert.Equal(("a", null), (overridden.Path, overridden.Verbs));
+            var withVerbs = Route(typeof(Api), "B");
+            Assert.Equal(("b", "GET"), (withVerbs.Path, withVerbs.Verbs));
             var upload = Route(typeof(Api), "C");
             Assert.IsType<RouteFileAttribute>(upload);
             Assert.Equal(("c", "POST"), (upload.Path, upload.Verbs));
